@@ -1,4 +1,4 @@
-// A stand-in for Unity Visual Scripting, not the package: only the members that the scripts use.
+// A stand-in for the engine (its Visual Scripting package), not the engine: only the members that the scripts use.
 
 using System.Reflection;
 
