@@ -27,7 +27,7 @@ public class AotStubsTests
             var invoker = stub.Body.Instructions.Where(i => i.OpCode == OpCodes.Newobj)
                 .Select(i => ((MethodReference)i.Operand).DeclaringType).OfType<GenericInstanceType>()
                 .SingleOrDefault(t => t.ElementType.FullName.StartsWith("Unity.VisualScripting.StaticFunctionInvoker`"));
-            var invokes = calls.Where(c => c.Name == "Invoke" && invoker != null && c.DeclaringType.FullName == invoker.FullName)
+            var invokes = calls.Where(c => c.Name == "Invoke" && c.DeclaringType.FullName == invoker?.FullName)
                 .Select(c => c.FullName).Distinct().Count();
 
             if (!stub.CustomAttributes.Any(a => a.AttributeType.FullName == "UnityEngine.Scripting.PreserveAttribute"))
