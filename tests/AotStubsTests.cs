@@ -32,9 +32,12 @@ public class AotStubsTests
 
             if (!stub.CustomAttributes.Any(a => a.AttributeType.FullName == "UnityEngine.Scripting.PreserveAttribute"))
                 faults.Add($"{stub.Name}: no [Preserve]");
-            if (!calls.Any(c => c.DeclaringType.FullName == "UnityEngine.Object" && c.Name == op))
+            var operatorCall = calls.FirstOrDefault(c => c.DeclaringType.FullName == "UnityEngine.Object" && c.Name == op);
+            if (operatorCall == null)
                 faults.Add($"{stub.Name}: no call to UnityEngine.Object.{op}");
-            if (invoker?.GenericArguments.Count != (op == "op_Implicit" ? 2 : 3))
+            // The invoker's type arguments are the operator's parameter types, then its return type.
+            var signature = operatorCall?.Parameters.Select(p => p.ParameterType.FullName).Append(operatorCall.ReturnType.FullName);
+            if (invoker == null || signature == null || !invoker.GenericArguments.Select(a => a.FullName).SequenceEqual(signature))
                 faults.Add($"{stub.Name}: no StaticFunctionInvoker of the operator's shape");
             if (invokes != 2)
                 faults.Add($"{stub.Name}: {invokes} Invoke overloads called, not 2");
